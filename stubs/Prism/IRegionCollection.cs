@@ -1,0 +1,10 @@
+// Stand-in for Prism 4 (not served by any registry): only the members this project calls.
+namespace Microsoft.Practices.Prism.Regions
+{
+    public interface IRegionCollection
+    {
+        IRegion this[string regionName] { get; }
+
+        bool ContainsRegionWithName(string regionName);
+    }
+}
