@@ -22,12 +22,12 @@ namespace ModulHello.ViewModel
             set { helloText = value; }
         }
 
-        IHelloView viewWindow;
+        IHelloView view;
 
         public IHelloView View
         {
-            get { return viewWindow; }
-            set { viewWindow = value; }
+            get { return view; }
+            set { view = value; }
         }
     }
 }
